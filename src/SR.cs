@@ -20,7 +20,7 @@ internal static class SR
     /// </summary>
     static SR()
     {
-        object[] attributes = typeof(SR).Assembly.GetCustomAttributes(typeof(Infragistics.StringResourceLocationAttribute), true);
+        object[] attributes = typeof(SR).Assembly.GetCustomAttributes(typeof(StringResourceLocationAttribute), true);
 
         if (attributes == null || attributes.Length == 0)
         {
@@ -29,7 +29,7 @@ internal static class SR
 
         // Only the first matching attribute is used; the as-cast guards against an unexpected
         // type.
-        Infragistics.StringResourceLocationAttribute attribute = attributes[0] as Infragistics.StringResourceLocationAttribute;
+        StringResourceLocationAttribute attribute = attributes[0] as StringResourceLocationAttribute;
         if (attribute == null)
         {
             throw new InvalidOperationException("Error retrieving the StringResourceLocation attribute.");
